@@ -69,7 +69,7 @@ namespace WindowsFormsApplication1
             this.queue3box.Text = "";
             this.blockedListBox.Text = "";
 
-            for (var priority = 0; priority < 4; priority++)
+            for (var priority = 0; priority < queuedPrograms.processQueue.Count; priority++)
             {
                 for (var process = 0; process < queuedPrograms.processQueue[priority].Count; process++)
                 {

@@ -71,18 +71,18 @@ namespace WindowsFormsApplication1
 
             for (var priority = 0; priority < queuedPrograms.processQueue.Count; priority++)
             {
-                for (var process = 0; process < queuedPrograms.processQueue[priority].Count; process++)
+                for (var processIndex = 0; processIndex < queuedPrograms.processQueue[priority].Count; processIndex++)
                 {
-                    if (priority == 0) this.queue0box.Text += queuedPrograms.processQueue[priority][process].name + " " + queuedPrograms.processQueue[priority][process].pid + "\n";
-                    else if (priority == 1) this.queue1box.Text += queuedPrograms.processQueue[priority][process].name + " " + queuedPrograms.processQueue[priority][process].pid + "\n";
-                    else if (priority == 2) this.queue2box.Text += queuedPrograms.processQueue[priority][process].name + " " + queuedPrograms.processQueue[priority][process].pid + "\n";
-                    else if (priority == 3) this.queue3box.Text += queuedPrograms.processQueue[priority][process].name + " " + queuedPrograms.processQueue[priority][process].pid + "\n";
+                    if (priority == 0) this.queue0box.Text += queuedPrograms.processQueue[priority][processIndex].name + " " + queuedPrograms.processQueue[priority][processIndex].pid + "\n";
+                    else if (priority == 1) this.queue1box.Text += queuedPrograms.processQueue[priority][processIndex].name + " " + queuedPrograms.processQueue[priority][processIndex].pid + "\n";
+                    else if (priority == 2) this.queue2box.Text += queuedPrograms.processQueue[priority][processIndex].name + " " + queuedPrograms.processQueue[priority][processIndex].pid + "\n";
+                    else if (priority == 3) this.queue3box.Text += queuedPrograms.processQueue[priority][processIndex].name + " " + queuedPrograms.processQueue[priority][processIndex].pid + "\n";
                 }
             }
 
-            for (var process = 0; process < queuedPrograms.blockedList.Count; process++)
+            for (var processIndex = 0; processIndex < queuedPrograms.blockedList.Count; processIndex++)
             {
-                this.blockedListBox.Text += queuedPrograms.blockedList[process].name + " " + queuedPrograms.blockedList[process].pid + "\n";
+                this.blockedListBox.Text += queuedPrograms.blockedList[processIndex].name + " " + queuedPrograms.blockedList[processIndex].pid + "\n";
             }
         }
 
